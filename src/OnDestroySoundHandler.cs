@@ -17,7 +17,7 @@ public class OnDestroySoundHandler : MonoBehaviour
         // EnemyProjectile is pooled, don't know if there's any better way than just looking for the pooled ones :S
         if (!SoundPlayer.m_registred && !this.gameObject.name.Contains("GeneratedProjectilePrefab", System.StringComparison.OrdinalIgnoreCase))
         {
-            Debug("SoundPlayer was already unregistered!");
+            Error("SoundPlayer was already unregistered!");
             return;
         }
 
@@ -25,6 +25,6 @@ public class OnDestroySoundHandler : MonoBehaviour
     }
 
     [HideFromIl2Cpp]
-    private void Debug(string msg)
+    private void Error(string msg)
         => Logger.Error($"{this.gameObject.name}: {msg}");
 }
